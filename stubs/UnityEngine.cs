@@ -24,8 +24,9 @@ namespace UnityEngine
 
 		public T AddComponent<T>() where T : Component, new()
 		{
-			components.Add(new T { gameObject = this });
-			return (T)components[^1];
+			T component = new() { gameObject = this };
+			components.Add(component);
+			return component;
 		}
 
 		public T[] GetComponents<T>() => components.OfType<T>().ToArray();
